@@ -6,6 +6,8 @@ namespace Models;
 
 public partial class AppDbContext : DbContext
 {
+    public AppDbContext(DbContextOptions<AppDbContext> options) : base(options) { }
+
     /// <summary>
     /// Each DbSet property is discovered by EF Core and added to the model as an entity type, so
     /// renaming or removing one changes the model. The properties are virtual so test doubles or
